@@ -64,6 +64,7 @@ namespace Launcher.Tests
         [Fact]
         public void ResolutionListFollowsTheWindowMode()
         {
+            Utils.Config.DisplayMode = Utils.DisplayModeType.Borderless;
             Utils.Config.Resolution = new Utils.AgVideoSize { Width = 1024, Height = 768, RefreshRate = 60 };
 
             using (var dialog = new VideoOptions())

@@ -178,7 +178,7 @@ namespace Launcher
             this.ckbVsync.TabIndex = 12;
             this.ckbVsync.Text = "VSync";
             this.ckbVsync.UseVisualStyleBackColor = true;
-            this.ckbVsync.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.ckbVsync.CheckedChanged += new System.EventHandler(this.ckbVsync_CheckedChanged);
             // 
             // lstResolutions
             // 

@@ -150,7 +150,7 @@ namespace Launcher
         #endregion Display Mode
 
         #region VSync
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void ckbVsync_CheckedChanged(object sender, EventArgs e)
         {
             var checkBox = (sender as CheckBox).Checked;
             Utils.Config.VSync = checkBox;

@@ -152,8 +152,7 @@ namespace Launcher
         #region VSync
         private void ckbVsync_CheckedChanged(object sender, EventArgs e)
         {
-            var checkBox = (sender as CheckBox).Checked;
-            Utils.Config.VSync = checkBox;
+            Utils.Config.VSync = (sender as CheckBox).Checked;
         }
         #endregion VSync
 
@@ -228,8 +227,7 @@ namespace Launcher
         #region Anisotropic Filtering
         private void ckbAniso_CheckedChanged(object sender, EventArgs e)
         {
-            var checkBox = (sender as CheckBox).Checked;
-            Utils.Config.AnisotropicFiltering = checkBox;
+            Utils.Config.AnisotropicFiltering = (sender as CheckBox).Checked;
         } 
         #endregion Anisotropic Filtering
     }
